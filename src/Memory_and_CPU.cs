@@ -6,7 +6,6 @@ using System.Windows;
 using Obrotro.Win32.ObjectPicker;
 using Obrotro.GroupPolicy.Utilities;
 using Obrotro.GroupPolicy.Utilities.Transactions;
-using Obrotro.GroupPolicy.Schema;
 using Obrotro.Policies.Ima.Resources;
 
 namespace Obrotro.Policies.Ima

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using Obrotro.GroupPolicy.Utilities.Transactions;
 using System.Collections.Generic;
 using System.ServiceModel.Web;
-using Ima.Cwsservice;
-using Obrotro.GroupPolicy.Schema;
-using SimpleEdit;
-using StringRestriction=SimpleEdit.StringRestriction;
 
 namespace Obrotro.Policies.Ima
 {
