@@ -189,7 +189,7 @@ namespace Obrotro.Policies.Ima
                 {
                     // This uses the same resource string that ReadMetadata names as
                     // ValidationMessage, so the setter and the template report the same text.
-                    throw new InvalidOperationException(Resource.UserSessionLimit_OutOfRange);
+                    throw new InvalidOperationException(Resources.Resource.UserSessionLimit_OutOfRange);
                 }
                 _properties.Set("Value", value);
             }

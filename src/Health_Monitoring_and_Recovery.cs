@@ -113,7 +113,7 @@ namespace Obrotro.Policies.Ima
                 {
                     // This uses the same resource string that the metadata names as
                     // ValidationMessage.
-                    throw new InvalidOperationException(Resource.MaxPercentServersOffline_OutOfRange);
+                    throw new InvalidOperationException(Resources.Resource.MaxPercentServersOffline_OutOfRange);
                 }
                 _properties.Set("Value", value);
             }

@@ -38,7 +38,7 @@ namespace Obrotro.Policies.Ima
 				{
 					// The message resource is the same one named by ValidationMessage in the
 					// metadata.
-					throw new System.InvalidOperationException(Resource.XMLServicePort_OutOfRange);
+					throw new System.InvalidOperationException(Resources.Resource.XMLServicePort_OutOfRange);
 				}
                 _properties.Set("Value", value);
             }

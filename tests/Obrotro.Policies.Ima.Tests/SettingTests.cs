@@ -37,8 +37,19 @@ namespace Obrotro.Policies.Ima.Tests
             {
                 var thrown = Assert.Throws<TargetInvocationException>(() => value.SetValue(setting, refused));
                 Assert.IsType<InvalidOperationException>(thrown.InnerException);
+                Assert.Equal(NamedString(metadata["ValidationMessage"]), thrown.InnerException.Message);
                 Assert.Equal(max, value.GetValue(setting));
             }
+        }
+
+        /// <summary>
+        /// The string that a full property name such as Namespace.Class.Property gives.
+        /// </summary>
+        private static string NamedString(string fullName)
+        {
+            int dot = fullName.LastIndexOf('.');
+            Type strings = Settings.PlugIn.GetType(fullName.Substring(0, dot), true);
+            return (string)strings.GetProperty(fullName.Substring(dot + 1), BindingFlags.Public | BindingFlags.Static).GetValue(null);
         }
 
         public static IEnumerable<object[]> AllSettings()
