@@ -90,7 +90,7 @@ namespace Obrotro.Policies.Ima.Example
         /// Every [SettingDataObject] class. Under Mono the WPF classes do not load, so the loaded
         /// types come from the ReflectionTypeLoadException.
         /// </summary>
-        private static IEnumerable<Type> SettingTypes()
+        internal static IEnumerable<Type> SettingTypes()
         {
             Type[] types;
             try
@@ -104,12 +104,12 @@ namespace Obrotro.Policies.Ima.Example
             return types.Where(t => t != null && t.IsDefined(typeof(SettingDataObjectAttribute), false));
         }
 
-        private static Dictionary<string, string> ReadMetadata(Type type)
+        internal static Dictionary<string, string> ReadMetadata(Type type)
         {
             return (Dictionary<string, string>)type.GetMethod("ReadMetadata").Invoke(null, null);
         }
 
-        private static PropertyInfo Parameter(Type type)
+        internal static PropertyInfo Parameter(Type type)
         {
             return type.GetProperties().Single(p => p.IsDefined(typeof(SettingParameterAttribute), false));
         }
@@ -117,7 +117,7 @@ namespace Obrotro.Policies.Ima.Example
         /// <summary>
         /// The list settings take their collection in the constructor.
         /// </summary>
-        private static object Create(Type type)
+        internal static object Create(Type type)
         {
             return type.GetConstructor(Type.EmptyTypes) != null
                 ? Activator.CreateInstance(type)

@@ -35,7 +35,7 @@ namespace Obrotro.Policies.Ima.Tests
             string[] lines = Run(out exitCode);
 
             Assert.Equal(0, exitCode);
-            Assert.Equal(Settings.All().Count(), lines.Length);
+            Assert.Equal(Program.SettingTypes().Count(), lines.Length);
             Assert.Contains("XmlServicePort | XMLServicePort | XMLService | default 0 | XML service port", lines);
         }
 

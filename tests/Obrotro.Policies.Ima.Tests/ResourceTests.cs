@@ -12,7 +12,7 @@ namespace Obrotro.Policies.Ima.Tests
         [Fact]
         public void EveryStringIsThereUnderBothResourceNames()
         {
-            PropertyInfo[] names = Settings.PlugIn.GetType("Obrotro.Policies.Ima.Resources.Resource+Raw", true)
+            PropertyInfo[] names = typeof(XmlServicePort).Assembly.GetType("Obrotro.Policies.Ima.Resources.Resource+Raw", true)
                 .GetProperties(BindingFlags.Public | BindingFlags.Static);
             ResourceManager other = Resource.ResourceManager;
 
@@ -27,7 +27,7 @@ namespace Obrotro.Policies.Ima.Tests
         [Fact]
         public void EveryImageFileIsEmbedded()
         {
-            string[] embedded = Settings.PlugIn.GetManifestResourceNames();
+            string[] embedded = typeof(XmlServicePort).Assembly.GetManifestResourceNames();
             foreach (FieldInfo image in typeof(ImageId).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 CustomAttributeData attribute = image.GetCustomAttributesData()

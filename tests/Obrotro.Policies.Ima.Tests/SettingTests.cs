@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using Obrotro.GroupPolicy.Utilities;
 using Obrotro.GroupPolicy.Utilities.Transactions;
+using Obrotro.Policies.Ima.Example;
 using Xunit;
 
 namespace Obrotro.Policies.Ima.Tests
@@ -22,11 +23,11 @@ namespace Obrotro.Policies.Ima.Tests
         [InlineData(typeof(RebootScheduleRandomizationInterval))]
         public void RangeSettingStoresItsBoundsAndRefusesOnePastThem(Type type)
         {
-            Dictionary<string, string> metadata = Settings.Metadata(type);
+            Dictionary<string, string> metadata = Program.ReadMetadata(type);
             int min = int.Parse(metadata["ValidationMin"]);
             int max = int.Parse(metadata["ValidationMax"]);
-            object setting = Settings.Create(type);
-            PropertyInfo value = Settings.Parameter(type);
+            object setting = Program.Create(type);
+            PropertyInfo value = Program.Parameter(type);
 
             value.SetValue(setting, min);
             Assert.Equal(min, value.GetValue(setting));
@@ -48,21 +49,21 @@ namespace Obrotro.Policies.Ima.Tests
         private static string NamedString(string fullName)
         {
             int dot = fullName.LastIndexOf('.');
-            Type strings = Settings.PlugIn.GetType(fullName.Substring(0, dot), true);
+            Type strings = typeof(XmlServicePort).Assembly.GetType(fullName.Substring(0, dot), true);
             return (string)strings.GetProperty(fullName.Substring(dot + 1), BindingFlags.Public | BindingFlags.Static).GetValue(null);
         }
 
         public static IEnumerable<object[]> AllSettings()
         {
-            return Settings.AllAsData();
+            return Program.SettingTypes().Select(t => new object[] { t });
         }
 
         [Theory]
         [MemberData(nameof(AllSettings))]
         public void ConfiguredValueReadsBackAndIsReported(Type type)
         {
-            object setting = Settings.Create(type);
-            PropertyInfo parameter = Settings.Parameter(type);
+            object setting = Program.Create(type);
+            PropertyInfo parameter = Program.Parameter(type);
             PropertyInfo state = type.GetProperty("State");
             var reported = new List<string>();
             ((INotifyPropertyChanged)setting).PropertyChanged += (sender, e) =>
@@ -105,7 +106,7 @@ namespace Obrotro.Policies.Ima.Tests
             if (valueType == typeof(int))
             {
                 string max;
-                return Settings.Metadata(type).TryGetValue("ValidationMax", out max) ? int.Parse(max) : 1;
+                return Program.ReadMetadata(type).TryGetValue("ValidationMax", out max) ? int.Parse(max) : 1;
             }
             if (valueType == typeof(string))
             {
@@ -116,8 +117,8 @@ namespace Obrotro.Policies.Ima.Tests
 
         public static IEnumerable<object[]> EnumerationSettings()
         {
-            return Settings.All()
-                .Where(t => Settings.Parameter(t).PropertyType.IsEnum && Settings.Parameter(t).Name != "State")
+            return Program.SettingTypes()
+                .Where(t => Program.Parameter(t).PropertyType.IsEnum && Program.Parameter(t).Name != "State")
                 .Select(t => new object[] { t });
         }
 
@@ -125,8 +126,8 @@ namespace Obrotro.Policies.Ima.Tests
         [MemberData(nameof(EnumerationSettings))]
         public void EnumerationMetadataNamesItsOptionEnumAndOneOfTheOptions(Type type)
         {
-            Type options = Settings.Parameter(type).PropertyType;
-            Dictionary<string, string> metadata = Settings.Metadata(type);
+            Type options = Program.Parameter(type).PropertyType;
+            Dictionary<string, string> metadata = Program.ReadMetadata(type);
             var attribute = options.GetCustomAttribute<SettingEnumAttribute>();
 
             Assert.Equal(attribute.InternalName ?? options.Name, metadata["enumerationType"]);
