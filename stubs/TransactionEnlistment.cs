@@ -36,7 +36,6 @@ namespace Obrotro.GroupPolicy.Utilities.Transactions
             }
             if (current != _transaction)
             {
-                _forget();
                 current.EnlistVolatile(this, EnlistmentOptions.None);
                 _transaction = current;
             }

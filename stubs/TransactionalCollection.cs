@@ -54,10 +54,6 @@ namespace Obrotro.GroupPolicy.Utilities.Transactions
         {
             List<T> before = _before;
             _before = null;
-            if (before == null)
-            {
-                return;
-            }
             base.ClearItems();
             foreach (T item in before)
             {
