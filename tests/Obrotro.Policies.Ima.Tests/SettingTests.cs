@@ -130,6 +130,9 @@ namespace Obrotro.Policies.Ima.Tests
             Dictionary<string, string> metadata = Program.ReadMetadata(type);
             var attribute = options.GetCustomAttribute<SettingEnumAttribute>();
 
+            // The administrator edits the value through the option list; Template.EditUI
+            // describes the stored parameter, a number.
+            Assert.Equal("Obrotro.GroupPolicy.Schema.SimpleEnumerationEdit", metadata["EditUI"]);
             Assert.Equal(attribute.InternalName ?? options.Name, metadata["enumerationType"]);
             IEnumerable<string> names = options.GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Select(f => f.GetCustomAttribute<SettingEnumValueAttribute>()?.InternalName ?? f.Name);
